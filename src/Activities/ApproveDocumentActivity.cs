@@ -1,0 +1,13 @@
+namespace MIBERA.Workflow.Activities
+{
+    using System.Workflow.Activities;
+    using MIBERA.Workflow.DocumentBase;
+
+    // Waits for the document's approval (EventName, on IDocumentService).
+    public class ApproveDocumentActivity : HandleExternalEventActivity
+    {
+        public string ActionTitle { get; set; }
+
+        public IDocument Document { get; set; }
+    }
+}
